@@ -40,19 +40,19 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App
     /// </summary>
     public class __Quote : IScreenDescriptor
     {
-        private readonly ScreenDescriptorDefinition _screenDescriptor;
+        private readonly ScreenDescriptorDefinition _screenDescriptorDefinition;
         /// <summary>
         /// Returns the same definition object on every call. It is created once in the constructor
         /// and the field is readonly.
         /// </summary>
-        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptor;
+        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptorDefinition;
 
         public __Quote() 
         {
             // The definition points back to this screen through Screen = this, so screen and
             // definition reference each other. It is built before the elements, so the screen
             // already returns a non-null definition by the time it is handed to them.
-            _screenDescriptor = new ScreenDescriptorDefinition {
+            _screenDescriptorDefinition = new ScreenDescriptorDefinition {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/54hSqTqvK0CJkIXHrvzU3Q",
                 DisplayName = "Quote",
                 Screen = this
@@ -87,14 +87,14 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App
     /// </summary>
     public class __Home : IScreenDescriptor
     {
-        private readonly ScreenDescriptorDefinition _screenDescriptor;
-        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptor;
+        private readonly ScreenDescriptorDefinition _screenDescriptorDefinition;
+        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptorDefinition;
 
         public __Home() 
         {
             // Only Reference and DisplayName differ from one screen to the next. Every Reference
             // in this file is distinct, and all share the same segment before the slash.
-            _screenDescriptor = new ScreenDescriptorDefinition {
+            _screenDescriptorDefinition = new ScreenDescriptorDefinition {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/bmdQQ_-Wt0yNr2RRob-zbg",
                 DisplayName = "Home",
                 Screen = this
@@ -126,12 +126,12 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App
     /// </summary>
     public class __Form : IScreenDescriptor
     {
-        private readonly ScreenDescriptorDefinition _screenDescriptor;
-        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptor;
+        private readonly ScreenDescriptorDefinition _screenDescriptorDefinition;
+        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptorDefinition;
 
         public __Form() 
         {
-            _screenDescriptor = new ScreenDescriptorDefinition {
+            _screenDescriptorDefinition = new ScreenDescriptorDefinition {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/CKg35DJ5lU6OMltI36FXjw",
                 DisplayName = "Form",
                 Screen = this
@@ -166,12 +166,12 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App
     /// </summary>
     public class __Selection : IScreenDescriptor
     {
-        private readonly ScreenDescriptorDefinition _screenDescriptor;
-        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptor;
+        private readonly ScreenDescriptorDefinition _screenDescriptorDefinition;
+        public IScreenDescriptorDefinition GetDefinition() => _screenDescriptorDefinition;
 
         public __Selection() 
         {
-            _screenDescriptor = new ScreenDescriptorDefinition {
+            _screenDescriptorDefinition = new ScreenDescriptorDefinition {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/DUP4SwZp70y2-zuDf1fYdg",
                 DisplayName = "Selection",
                 Screen = this
