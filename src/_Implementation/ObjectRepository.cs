@@ -203,9 +203,9 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Selection
         /// GetDefinition always returns this same object. The two fields above it only keep the
         /// constructor arguments.
         /// </summary>
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Apply_For_A_Loan(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
@@ -214,7 +214,7 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Selection
             // Neither argument is checked, so a null screen or parent is carried straight into the
             // definition. The definition holds this element as well, so element and definition
             // reference each other.
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/Ba02gBCrwkCWsA3dnKXz1Q",
                 DisplayName = "Apply For A Loan",
@@ -236,15 +236,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Selection
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Already_Have_A_Loan_(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/oU1qpt4fIU2JwPdLLr87dQ",
                 DisplayName = "Already Have A Loan?",
@@ -265,15 +265,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Form
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Term(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/DN7FhgflaU6pt1G8LBO6gQ", 
                 DisplayName = "Term",
@@ -294,15 +294,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Form
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Age(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/fm7Z18buiUG0tk8cP27oxQ", 
                 DisplayName = "Age",
@@ -323,15 +323,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Form
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Amount(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/gCnOvrc-IUGRYlfcV4bcwA", 
                 DisplayName = "Amount",
@@ -352,15 +352,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Form
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Income(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/lvxR1pmHuEGTp9Eyhyo1HA", 
                 DisplayName = "Income",
@@ -381,15 +381,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Form
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Email(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/Mj73HD2stEy9PdrtadM96g", 
                 DisplayName = "Email",
@@ -411,15 +411,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Form
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Submit(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/_6ljSkYGrEekPhSI3wAtAg", 
                 DisplayName = "Submit",
@@ -440,15 +440,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Home
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Password(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/39HL3UIjkk28Bc82YF7CVw", 
                 DisplayName = "Password",
@@ -469,15 +469,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Home
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Products(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/cP4WSqkl0EWBxstWAP7oGw", 
                 DisplayName = "Products",
@@ -498,15 +498,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Home
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Username(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/Iy4VuDFVtEuw7QAkkO8CEw", 
                 DisplayName = "Username",
@@ -527,15 +527,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Home
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Loans(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/jrbPrl3rm0m7Vh8-rPwOjw", 
                 DisplayName = "Loans",
@@ -557,15 +557,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Home
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Sign_In(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/JYpspjVSGky9hbDQI0eZiQ", 
                 DisplayName = "Sign In",
@@ -587,15 +587,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Quote
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Result_Text(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/8vac5HYxoEib-Gl5wV_TGQ", 
                 DisplayName = "Result Text",
@@ -617,15 +617,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Quote
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Loan_ID(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/iGYyONYHp0eOiLb1oJNU7g", 
                 DisplayName = "Loan ID",
@@ -647,15 +647,15 @@ namespace UiPathBankingORForEdge._Implementation._UiPath_Banking_App._Quote
     {
         private readonly IScreenDescriptor _screenDescriptor;
         private readonly IElementDescriptor _parentElementDescriptor;
-        private readonly IElementDescriptorDefinition _elementDescriptor;
+        private readonly IElementDescriptorDefinition _elementDescriptorDefinition;
 
-        public IElementDescriptorDefinition GetDefinition() => _elementDescriptor;
+        public IElementDescriptorDefinition GetDefinition() => _elementDescriptorDefinition;
 
         public __Rate(IScreenDescriptor screenDescriptor, IElementDescriptor parentElementDescriptor)
         {
             _screenDescriptor = screenDescriptor;
             _parentElementDescriptor = parentElementDescriptor;
-            _elementDescriptor = new ElementDescriptorDefinition
+            _elementDescriptorDefinition = new ElementDescriptorDefinition
             {
                 Reference = "TTQ7Q-MM4EmeeTb8HNTykA/yhHxG6cr-EyXRSl60FocZg", 
                 DisplayName = "Rate",
